@@ -328,10 +328,11 @@ public class ItemContentStru
         pos = ics.pos;
         rotate = ics.rotate;
         scale = ics.scale;
-        // When ics.offsetInfo is null, this list is left as it was. Otherwise the source entries
-        // are appended, not swapped in, so a reused instance can collect duplicates. This list
-        // must already exist before the call. The OffsetUnit objects are classes, so both lists
-        // point to the same instances, and changing one offset changes it in both.
+        // This list is emptied and then takes the source entries, so a reused instance holds only
+        // the last source's offsets. This list must already exist before the call. The OffsetUnit
+        // objects are classes, so both lists point to the same instances, and changing one offset
+        // changes it in both.
+        offsetInfo.Clear();
         if (ics.offsetInfo != null)
             offsetInfo.AddRange(ics.offsetInfo.ToArray());
         otherInfo = ics.otherInfo;
