@@ -328,10 +328,11 @@ public class ItemContentStru
         pos = ics.pos;
         rotate = ics.rotate;
         scale = ics.scale;
-        // This list is emptied and then takes the source entries, so a reused instance holds only
-        // the last source's offsets. This list must already exist before the call. The OffsetUnit
-        // objects are classes, so both lists point to the same instances, and changing one offset
-        // changes it in both.
+        // This list is created if missing, emptied and then takes the source entries, so a reused
+        // instance holds only the last source's offsets. The OffsetUnit objects are classes, so
+        // both lists point to the same instances, and changing one offset changes it in both.
+        if (offsetInfo == null)
+            offsetInfo = new List<OffsetUnit>();
         offsetInfo.Clear();
         if (ics.offsetInfo != null)
             offsetInfo.AddRange(ics.offsetInfo.ToArray());

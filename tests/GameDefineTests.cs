@@ -15,7 +15,7 @@ public class GameDefineTests
             scale = new Vector3 { y = 2 }, offsetInfo = new List<OffsetUnit> { first },
             otherInfo = "other", skinId = "skin", mType = (ESECTION_DATA_TYPE)3,
         };
-        ItemContentStru clone = new ItemContentStru { offsetInfo = new List<OffsetUnit>() };
+        ItemContentStru clone = new ItemContentStru();
 
         clone.Clone(source);
         Assert.Equivalent(source, clone, true);
