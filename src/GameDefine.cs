@@ -23,10 +23,9 @@ public class GameParam
 	public const int DEFAULT_SCREEN_HEIGHT = 720;
 	/// <summary>
 	/// These are float copies of the int sizes above, so callers can divide without an int cast.
-	/// Keep both pairs equal.
 	/// </summary>
-	public const float DEFAULT_SCREEN_WIDTH_F = 1280f;
-	public const float DEFAULT_SCREEN_HEIGHT_F = 720f;
+	public const float DEFAULT_SCREEN_WIDTH_F = DEFAULT_SCREEN_WIDTH;
+	public const float DEFAULT_SCREEN_HEIGHT_F = DEFAULT_SCREEN_HEIGHT;
 	/// <summary>
 	/// This must match DEFAULT_SCREEN_WIDTH_F / DEFAULT_SCREEN_HEIGHT_F: 1280 / 720 = 1.7777…. If
 	/// the default size changes, update this value too.
