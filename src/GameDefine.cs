@@ -334,7 +334,7 @@ public class ItemContentStru
             offsetInfo = new List<OffsetUnit>();
         offsetInfo.Clear();
         if (ics.offsetInfo != null)
-            offsetInfo.AddRange(ics.offsetInfo.ToArray());
+            offsetInfo.AddRange(ics.offsetInfo);
         otherInfo = ics.otherInfo;
         skinId = ics.skinId;
         mType = ics.mType;
