@@ -10,8 +10,8 @@ public class GameParam
 
 	public const string ITEM_POOL = "ItemPool";
 	/// <summary>
-	/// This is static readonly-less and not const because the path is only known at runtime. It is
-	/// read once, when GameParam is first accessed.
+	/// Not const because the path is only known at runtime. It is read once, when GameParam is
+	/// first accessed.
 	/// </summary>
 	public static string DEFAULT_SAVE_PATH = Application.persistentDataPath;
 	public const string ROAD_POOL = "RoadPool";
